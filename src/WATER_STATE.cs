@@ -1,8 +1,3 @@
-#region
-
-
-#endregion
-
 namespace Model
 {
     #region 水冷机--状态
