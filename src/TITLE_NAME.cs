@@ -468,8 +468,8 @@ namespace Model
         MasterModule_Title_HighProtect,
         MasterModule_Title_TempSwitchProtect,
         /// <summary>
-        /// This is the last member, ordinal 415 (its position minus that of the first member: 432 −
-        /// 17). Appending new keys after it leaves every existing ordinal unchanged.
+        /// This is the last member, ordinal 415. Appending new keys after it leaves every existing
+        /// ordinal unchanged.
         /// </summary>
         Main_Title_DehumidityModule,
     }
